@@ -1,0 +1,19 @@
+using System.Linq;
+using Siemens.Welrator.Hmi.Utah.Device;
+using Xunit;
+
+public class ProfileTests
+{
+  [Fact]
+  public void EveryProxiedKindHasOneRowNamingThisDevice()
+  {
+    var map = DeviceConsts.s_TypeToAssemblyMap;
+    var rows = Enumerable.Range(0, map.GetLength(0)).Select(i => new { Kind = map[i, 0], Profile = map[i, 1] }).ToList();
+    Assert.Equal(rows.Count, rows.Select(r => r.Kind).Distinct().Count());
+    const string prefix = "DeviceProxy_Siemens_Welrator_Hmi_Utah_";
+    var kinds = typeof(DeviceConsts).Assembly.GetTypes().Where(t => t.Name.StartsWith(prefix)).Select(t => t.Name.Substring(prefix.Length)).ToList();
+    Assert.Equal(6, kinds.Count);
+    foreach (var kind in kinds)
+      Assert.Equal(DeviceConsts.s_FullDeviceName, rows.Single(r => r.Kind == kind).Profile);
+  }
+}
