@@ -1,5 +1,6 @@
 // Stand-in for the host (the HMI engineering system that loads this device package): the types of
-// its base library that the package uses. Not the real host; it keeps data and does nothing else.
+// its base library that the package uses. Not the real host; it keeps data and resolves registered
+// type names, nothing else.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
