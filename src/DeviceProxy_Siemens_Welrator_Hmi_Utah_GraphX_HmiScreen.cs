@@ -234,7 +234,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// <summary>
     /// Frame colours, one per WindowFrameColor key. Most entries are Transparent, which means that
     /// part is not painted. The caption is a light grey (244,244,245) and the caption text is
-    /// white. The separator and border are dark. A key missing from this set would make an indexer
+    /// black. The separator and border are dark. A key missing from this set would make an indexer
     /// lookup throw KeyNotFoundException.
     /// </summary>
     static IDictionary< WindowFrameColor, Color > s_WindowFrameColorSet = new Dictionary<WindowFrameColor, Color>() {
@@ -245,7 +245,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     { WindowFrameColor.CloseButtonNormal, Color.Transparent },
     { WindowFrameColor.CloseButtonPressed, Color.Transparent },
     { WindowFrameColor.DefaultColor, Color.Transparent },
-    { WindowFrameColor.FontColor, Color.White },
+    { WindowFrameColor.FontColor, Color.Black },
     { WindowFrameColor.HeaderBorder, Color.Transparent },
     { WindowFrameColor.HeaderIconsBorderColor, Color.Transparent },
     { WindowFrameColor.HeaderSeparatorColor, Color.FromArgb(19, 25, 44) },

@@ -32,6 +32,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device.Tests
       var frameColors = DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_HmiScreen.WindowFrameColorSet;
       foreach (WindowFrameColor key in Enum.GetValues(typeof(WindowFrameColor)))
         Assert.True(frameColors.ContainsKey(key), key.ToString());
+      // The caption text must stand out from the caption it is drawn on.
+      Assert.True(Math.Abs(frameColors[WindowFrameColor.FontColor].GetBrightness() - frameColors[WindowFrameColor.Caption].GetBrightness()) > 0.5f);
     }
 
     [Fact]
