@@ -62,12 +62,12 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// </summary>
     public static Type GetTargetType()
     {
-      if (DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_SmartClientView.IsNotRegistered)
+      if (IsNotRegistered)
       {
         // The type is registered by name together with the assembly that holds it, so Resolve
         // below can find it without a compile-time reference to that assembly.
         TypeResolver.RegisterType("Siemens.Welrator.Hmi.Utah.GraphX.SmartClientView", "Siemens.Welrator.Hmi.GraphX.GraphXScreen");
-        DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_SmartClientView.IsNotRegistered = false;
+        IsNotRegistered = false;
       }
       // Resolve runs on every call, including the first one after registration.
       return TypeResolver.Resolve("Siemens.Welrator.Hmi.Utah.GraphX.SmartClientView");
@@ -122,7 +122,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["AllowMenu"] = (object) value;
+        this.baseHmiObject["AllowMenu"] = value;
       }
     }
 
@@ -135,7 +135,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Bounds"] = (object) value;
+        this.baseHmiObject["Bounds"] = value;
       }
     }
 
@@ -181,7 +181,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["ConnectionType"] = (object) value;
+        this.baseHmiObject["ConnectionType"] = value;
       }
     }
 
@@ -198,7 +198,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["ConnectOnStart"] = (object) value;
+        this.baseHmiObject["ConnectOnStart"] = value;
       }
     }
 
@@ -216,7 +216,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Enabled"] = (object) value;
+        this.baseHmiObject["Enabled"] = value;
       }
     }
 
@@ -233,7 +233,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["EncryptCommunication"] = (object) value;
+        this.baseHmiObject["EncryptCommunication"] = value;
       }
     }
 
@@ -253,7 +253,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Flashing"] = (object) value;
+        this.baseHmiObject["Flashing"] = value;
       }
     }
 
@@ -280,7 +280,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Font"] = (object) value;
+        this.baseHmiObject["Font"] = value;
       }
     }
 
@@ -302,7 +302,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Height"] = (object) value;
+        this.baseHmiObject["Height"] = value;
       }
     }
 
@@ -333,7 +333,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Layer"] = (object) value;
+        this.baseHmiObject["Layer"] = value;
       }
     }
 
@@ -362,7 +362,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Left"] = (object) value;
+        this.baseHmiObject["Left"] = value;
       }
     }
 
@@ -386,7 +386,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["LocalCursor"] = (object) value;
+        this.baseHmiObject["LocalCursor"] = value;
       }
     }
 
@@ -402,7 +402,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Location"] = (object) value;
+        this.baseHmiObject["Location"] = value;
       }
     }
 
@@ -420,7 +420,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Machine"] = (object) value;
+        this.baseHmiObject["Machine"] = value;
       }
     }
 
@@ -444,7 +444,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["MachineName"] = (object) value;
+        this.baseHmiObject["MachineName"] = value;
       }
     }
 
@@ -461,7 +461,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Name"] = (object) value;
+        this.baseHmiObject["Name"] = value;
       }
     }
 
@@ -485,7 +485,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Password"] = (object) value;
+        this.baseHmiObject["Password"] = value;
       }
     }
 
@@ -507,7 +507,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["ScaleDenominator"] = (object) value;
+        this.baseHmiObject["ScaleDenominator"] = value;
       }
     }
 
@@ -532,7 +532,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["ScaleNumerator"] = (object) value;
+        this.baseHmiObject["ScaleNumerator"] = value;
       }
     }
 
@@ -557,7 +557,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Scaling"] = (object) value;
+        this.baseHmiObject["Scaling"] = value;
       }
     }
 
@@ -578,7 +578,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["ServerScale"] = (object) value;
+        this.baseHmiObject["ServerScale"] = value;
       }
     }
 
@@ -595,7 +595,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Shared"] = (object) value;
+        this.baseHmiObject["Shared"] = value;
       }
     }
 
@@ -612,7 +612,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["ShowControls"] = (object) value;
+        this.baseHmiObject["ShowControls"] = value;
       }
     }
 
@@ -630,7 +630,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Size"] = (object) value;
+        this.baseHmiObject["Size"] = value;
       }
     }
 
@@ -652,13 +652,13 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["TabIndex"] = (object) value;
+        this.baseHmiObject["TabIndex"] = value;
       }
     }
 
     public bool TabIndex_IsValid(int currentValue)
     {
-      if (currentValue < -1 || currentValue > (int) short.MaxValue)
+      if (currentValue < -1 || currentValue > short.MaxValue)
         return false;
       return true;
     }
@@ -680,7 +680,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["TcpPortNr"] = (object) value;
+        this.baseHmiObject["TcpPortNr"] = value;
       }
     }
 
@@ -706,7 +706,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Top"] = (object) value;
+        this.baseHmiObject["Top"] = value;
       }
     }
 
@@ -730,7 +730,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["UseCurserKeyScroll"] = (object) value;
+        this.baseHmiObject["UseCurserKeyScroll"] = value;
       }
     }
 
@@ -747,7 +747,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["ViewOnly"] = (object) value;
+        this.baseHmiObject["ViewOnly"] = value;
       }
     }
 
@@ -765,7 +765,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Visible"] = (object) value;
+        this.baseHmiObject["Visible"] = value;
       }
     }
 
@@ -784,7 +784,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       }
       set
       {
-        this.baseHmiObject["Width"] = (object) value;
+        this.baseHmiObject["Width"] = value;
       }
     }
 
