@@ -2643,7 +2643,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// <summary>
 		/// New object is visible.
 		/// </summary>
-		[ScriptEvent (1)]
+		[ScriptEvent ((int) Siemens.Welrator.Hmi.Device.EventId.Activate)]
 		public event System.EventHandler Activate
 		{
 			// The accessors are empty, so handlers added here are not stored and are never raised
@@ -2659,11 +2659,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// <summary>
 		/// Is called, when the alarm view has to appear.
 		/// </summary>
-		[ScriptEvent (4)]
+		[ScriptEvent ((int) Siemens.Welrator.Hmi.Device.EventId.AlarmViewButtonClick)]
 		public event System.EventHandler AlarmViewButtonClick
 		{
-			// The empty accessors drop every subscription. Only the ScriptEvent id of 4 is
-			// carried.
+			// The empty accessors drop every subscription. Only the ScriptEvent id is carried.
 			add
 			{
 			}
@@ -2674,7 +2673,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// <summary>
 		/// New object is being hidden.
 		/// </summary>
-		[ScriptEvent (2)]
+		[ScriptEvent ((int) Siemens.Welrator.Hmi.Device.EventId.Deactivate)]
 		public event System.EventHandler Deactivate
 		{
 			// Like Activate, this discards handlers and exposes only the ScriptEvent id.

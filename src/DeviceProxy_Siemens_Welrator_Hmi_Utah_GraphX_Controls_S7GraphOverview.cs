@@ -65,8 +65,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			return new DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_Controls_S7GraphOverview((global::Siemens.Welrator.Hmi.Utah.Common.Base.IPropertyAccess)hmiObject);
 		}	
 
-		// Registers the editor type name against the runtime type name on the first call only,
-		// then resolves the editor name on every call, so later calls reuse the mapping.
+		// Registers the type name with the assembly that holds it on the first call only, then
+		// resolves the type name on every call, so later calls reuse the mapping.
 		public static Type GetTargetType()
 		{
 			if(IsNotRegistered)
