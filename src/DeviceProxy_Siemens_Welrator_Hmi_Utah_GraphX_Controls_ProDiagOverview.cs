@@ -621,16 +621,16 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			get
 			{
 				// The stored flag is read as is and then passed through the validity rule below.
-				bool f = (bool) GetIndexedValue("CanBeGrouped", typeof(bool));
+				bool value = (bool) GetIndexedValue("CanBeGrouped", typeof(bool));
 				// The only valid value is true. A stored false is invalid and is flipped, so this
 				// getter always returns true whatever is stored.
-				if (!CanBeGrouped_IsValid (f))
+				if (!CanBeGrouped_IsValid (value))
 				{
-					return !f; 
+					return !value; 
 				}
 				else
 				{
-					return f;
+					return value;
 				}
 			}
 		}
