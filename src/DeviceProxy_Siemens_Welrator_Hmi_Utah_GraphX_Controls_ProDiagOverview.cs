@@ -77,8 +77,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			// passed to RegisterType and the name passed to Resolve must stay identical.
 			if (IsNotRegistered)
 			{
-				// This pairs the first type name with the second, and only the first name is
-				// resolved below. Changing either string changes which runtime type the proxy
+				// This pairs the type name with the assembly that holds it, and only the type name
+				// is resolved below. Changing either string changes which runtime type the proxy
 				// reports.
 				Siemens.Welrator.Hmi.Utah.Common.Base.TypeResolver.RegisterType("Siemens.Welrator.Hmi.Utah.GraphX.Controls.ProDiagOverview", "Siemens.Welrator.Hmi.GraphX.Controls.PlcCodeViewer");
 				// The flag is cleared only after RegisterType returns. If that call throws, the
